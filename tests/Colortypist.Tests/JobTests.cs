@@ -216,6 +216,7 @@ namespace Colortypist.Tests
             Assert.All(dropDowns, dropDown => Assert.Same(menu.Renderer, dropDown.Renderer));
             Assert.All(dropDowns, dropDown => Assert.Equal(0.9, dropDown.Opacity, 2));
             Assert.Equal(Color.FromArgb(240, 240, 240), Item("menuViewAsName").ForeColor);
+            Assert.Equal(10, menu.Padding.Right);
 
             ColorBox.Text = "#FF0080";
             Assert.Equal(Color.FromArgb(40, 255, 0, 128), colorTable.MenuItemSelected);

@@ -76,14 +76,15 @@ namespace Fentario.Reuse.WinForms.Drawing
         /// </summary>
         public static void SaveColorAsHtml(Color color, string fileName)
         {
-            var code = (Color2Hex(color) + " " + Color2Name.ToNameOrDefault(color)).Trim();
+            var hex = Color2Hex(color);
+            var code = (hex + " " + Color2Name.ToNameOrDefault(color)).Trim();
             // The text is black on light colours and white on dark ones.
             var textColor = color.GetBrightness() > 0.5 ? "#000000" : "#FFFFFF";
             File.WriteAllText(fileName, String.Format(
                 CultureInfo.InvariantCulture,
                 "<!DOCTYPE html>\r\n<html>\r\n<head>\r\n<meta charset=\"utf-8\">\r\n<title>{0}</title>\r\n</head>\r\n" +
                 "<body style=\"background-color: {1}; color: {2}\">\r\n<h1>{0}</h1>\r\n</body>\r\n</html>\r\n",
-                code, Color2Hex(color), textColor));
+                code, hex, textColor));
         }
     }
 }

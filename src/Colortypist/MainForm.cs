@@ -1,11 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Fentario.Reuse.WinForms;
-using Fentario.Reuse.WinForms.WinForms;
-
-using Colortypist;
-using Colortypist.Properties;
 
 namespace Colortypist
 {

@@ -1,11 +1,9 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Fentario.Reuse.WinForms;
 using Fentario.Reuse.WinForms.WinForms;
 using Fentario.Reuse.WinForms.Sys;
 using Fentario.Reuse.WinForms.Drawing;
-using Colortypist.Properties;
 
 namespace Colortypist
 {
